@@ -119,7 +119,7 @@ namespace Mellelix.CommonUtilities.Helpers
         {
             //Locate the executable folder
             Assembly asm = Assembly.GetExecutingAssembly();
-            string mellelixRootPath = asm.Location.Substring(0, asm.Location.LastIndexOf("\\"));
+            string mellelixRootPath = Path.GetDirectoryName(asm.Location);
             string dataPath = mellelixRootPath + "\\Data";
 
             //If directory doesn't exist, create it
