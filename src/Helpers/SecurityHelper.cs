@@ -23,7 +23,7 @@ namespace Mellelix.CommonUtilities.Helpers
             StringBuilder hashString = new StringBuilder(hash.Length);
 
             // Convert the bytes to hex and append to our mutable string.
-            for (int i = 0; i < hash.Length - 1; i++)
+            for (int i = 0; i < hash.Length; i++)
                 hashString.Append(hash[i].ToString("X2"));
 
             return hashString.ToString();
