@@ -100,6 +100,7 @@ namespace Mellelix.CommonUtilities.Email.Serialization
             mailMessage.DeliveryNotificationOptions = this.DeliveryNotificationOptions;
             mailMessage.BodyEncoding = this.BodyEncoding;
             mailMessage.SubjectEncoding = this.SubjectEncoding;
+            // The copied headers are the whole set: drop those a new message starts with
             mailMessage.Headers.Clear();
             this.Headers.CopyTo(mailMessage.Headers);
 
