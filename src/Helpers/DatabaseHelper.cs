@@ -27,20 +27,27 @@ namespace Mellelix.CommonUtilities.Helpers
             {
                 if (!conn.Contains("(localdb)"))
                 {
-                    string tConn = conn; // Conn must not be modified bc its needed later on by the NT code, so we copy the conn string to tConn and modify that
+                    string tConn = ";" + conn; // Conn must not be modified bc its needed later on by the NT code, so we copy the conn string to tConn, a ';' before its first setting, and modify that
                     int iPosBeg = 0;
                     int iPosEnd = 0;
 
-                    iPosBeg = tConn.IndexOf(";Database=");
-
-                    tConn = tConn.Substring(iPosBeg);
-                    iPosEnd = tConn.IndexOf(';', 1);
-
-                    if (iPosEnd != -1)
+                    iPosBeg = tConn.IndexOf(";Database=", StringComparison.OrdinalIgnoreCase);
+                    if (iPosBeg == -1)
                     {
-                        tConn = tConn.Remove(iPosEnd);
+                        iPosBeg = tConn.IndexOf(";Initial Catalog=", StringComparison.OrdinalIgnoreCase);
                     }
-                    dataSrcName = tConn.Replace(";Database=", String.Empty);
+
+                    if (iPosBeg != -1)
+                    {
+                        tConn = tConn.Substring(iPosBeg);
+                        iPosEnd = tConn.IndexOf(';', 1);
+
+                        if (iPosEnd != -1)
+                        {
+                            tConn = tConn.Remove(iPosEnd);
+                        }
+                        dataSrcName = tConn.Substring(tConn.IndexOf('=') + 1);
+                    }
                 }
                 else
                 {
@@ -61,7 +68,7 @@ namespace Mellelix.CommonUtilities.Helpers
                         if (conn.Contains(";Initial Catalog="))
                         {
                             string resultCompName = conn.Substring(conn.IndexOf(";Initial Catalog=") + 17);
-                            dataSrcName = resultCompName.Substring(0, resultCompName.IndexOf(";"));
+                            dataSrcName = resultCompName.Split(';')[0];
                         }
 
                     }
@@ -88,7 +95,11 @@ namespace Mellelix.CommonUtilities.Helpers
                     int iPosBeg = 0;
                     int iPosEnd = 0;
 
-                    iPosBeg = tConn.IndexOf("Server=");
+                    iPosBeg = tConn.IndexOf("Server=", StringComparison.OrdinalIgnoreCase);
+                    if (iPosBeg == -1)
+                    {
+                        iPosBeg = tConn.IndexOf("Data Source=", StringComparison.OrdinalIgnoreCase);
+                    }
 
                     tConn = tConn.Substring(iPosBeg);
                     iPosEnd = tConn.IndexOf(';', 1);
@@ -97,7 +108,7 @@ namespace Mellelix.CommonUtilities.Helpers
                     {
                         tConn = tConn.Remove(iPosEnd);
                     }
-                    tConn = tConn.Replace("Server=", String.Empty);
+                    tConn = tConn.Substring(tConn.IndexOf('=') + 1);
                     dataSrcName = tConn;
                 }
                 else

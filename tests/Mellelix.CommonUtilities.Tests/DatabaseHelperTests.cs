@@ -17,6 +17,10 @@ namespace Mellelix.CommonUtilities.Tests
             Assert.Equal("EUC_TestDB", DatabaseHelper.ExtractDatabaseNameFromConnectionString(LocalDbAttached));
             Assert.Equal("EUC_TestDB_Linked", DatabaseHelper.ExtractDatabaseNameFromConnectionString(LocalDbCatalog));
             Assert.Equal(string.Empty, DatabaseHelper.ExtractDatabaseNameFromConnectionString(" "));
+            Assert.Equal("Mellelix", DatabaseHelper.ExtractDatabaseNameFromConnectionString("Data Source=HOST;Initial Catalog=Mellelix;Integrated Security=True"));
+            Assert.Equal("Mellelix", DatabaseHelper.ExtractDatabaseNameFromConnectionString("database=Mellelix;server=HOST"));
+            Assert.Equal(string.Empty, DatabaseHelper.ExtractDatabaseNameFromConnectionString("Server=HOST;Integrated Security=True"));
+            Assert.Equal("EUC_TestDB", DatabaseHelper.ExtractDatabaseNameFromConnectionString("Data Source=(localdb)\\v11.0;Initial Catalog=EUC_TestDB"));
         }
 
         [Fact]
@@ -25,6 +29,8 @@ namespace Mellelix.CommonUtilities.Tests
             Assert.Equal("HOST\\INSTANCE", DatabaseHelper.ExtractSQLInstanceNameFromConnectionString(ServerConnection));
             Assert.Equal("(localdb)\\v11.0", DatabaseHelper.ExtractSQLInstanceNameFromConnectionString(LocalDbCatalog));
             Assert.Equal(string.Empty, DatabaseHelper.ExtractSQLInstanceNameFromConnectionString(null));
+            Assert.Equal("HOST\\INSTANCE", DatabaseHelper.ExtractSQLInstanceNameFromConnectionString("Data Source=HOST\\INSTANCE;Initial Catalog=Mellelix"));
+            Assert.Equal("HOST", DatabaseHelper.ExtractSQLInstanceNameFromConnectionString("database=Mellelix;server=HOST"));
         }
 
         [Fact]
