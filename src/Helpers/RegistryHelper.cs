@@ -7,7 +7,7 @@ namespace Mellelix.CommonUtilities.Helpers
         public static object ReadRegistryKeyValue(RegistryKey baseRegKey, string subKey, string keyName)
         {
             RegistryKey regKey = baseRegKey.OpenSubKey(subKey);
-            string value = string.Empty;
+            object value = string.Empty;
 
             if (regKey == null)
             {
@@ -15,7 +15,7 @@ namespace Mellelix.CommonUtilities.Helpers
             }
             else
             {
-                value = (string)regKey.GetValue(keyName);
+                value = regKey.GetValue(keyName);
                 regKey.Close();
             }
 

@@ -15,6 +15,8 @@ namespace Mellelix.CommonUtilities.Tests
             Assert.Equal("C:\\Mellelix", RegistryHelper.SaveRegistryKeyValue(Registry.CurrentUser, subKey, "InstallPath", "C:\\Mellelix"));
             Assert.Equal("C:\\Mellelix", RegistryHelper.ReadRegistryKeyValue(Registry.CurrentUser, subKey, "InstallPath"));
             Assert.Null(RegistryHelper.ReadRegistryKeyValue(Registry.CurrentUser, subKey + "\\Missing", "InstallPath"));
+            RegistryHelper.SaveRegistryKeyValue(Registry.CurrentUser, subKey, "Port", 8080);
+            Assert.Equal(8080, RegistryHelper.ReadRegistryKeyValue(Registry.CurrentUser, subKey, "Port"));
 
             Registry.CurrentUser.DeleteSubKeyTree(subKey);
         }
