@@ -112,7 +112,7 @@ namespace Mellelix.CommonUtilities.Helpers
             MemoryStream memStream = new MemoryStream();
             memStream.SetLength(chunksize);
             choosenFile.Seek(offset, SeekOrigin.Begin);
-            choosenFile.Read(memStream.GetBuffer(), 0, chunksize);
+            memStream.SetLength(choosenFile.Read(memStream.GetBuffer(), 0, chunksize));
             memStream.Flush();
             choosenFile.Close();
             return memStream;
@@ -438,7 +438,7 @@ namespace Mellelix.CommonUtilities.Helpers
         {
             Encoding encoding = Encoding.Default;
             byte[] buffer = new byte[5];
-            FileStream file = new FileStream(srcFile, FileMode.Open);
+            FileStream file = new FileStream(srcFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             file.Read(buffer, 0, 5);
             file.Close();
 
@@ -475,11 +475,11 @@ namespace Mellelix.CommonUtilities.Helpers
             }
             else if (buffer[0] == 0xff && buffer[1] == 0xfe)
             {
-                enc = Encoding.Unicode;
+                enc = buffer[2] == 0 && buffer[3] == 0 ? Encoding.UTF32 : Encoding.Unicode;
             }
             else if (buffer[0] == 0 && buffer[1] == 0 && buffer[2] == 0xfe && buffer[3] == 0xff)
             {
-                enc = Encoding.UTF32;
+                enc = new UTF32Encoding(true, true);
             }
             else if (buffer[0] == 0x2b && buffer[1] == 0x2f && buffer[2] == 0x76)
             {

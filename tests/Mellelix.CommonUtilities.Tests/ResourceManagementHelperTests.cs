@@ -61,6 +61,7 @@ namespace Mellelix.CommonUtilities.Tests
             }
 
             Assert.Equal(data, File.ReadAllBytes(Path.Combine(this.folder, "target.bin")));
+            Assert.Equal(500, ResourceManagementHelper.GetStreamChunkFromFile(this.folder, "source.bin", 1000, 2000).Length);
             Assert.Equal(data, ResourceManagementHelper.GetStreamFromFile(this.folder, "target.bin").ToArray());
         }
 
@@ -77,7 +78,10 @@ namespace Mellelix.CommonUtilities.Tests
             }
 
             string unicodePath = ResourceManagementHelper.SaveStringDataToFile(this.folder, "default.txt", "text");
-            Assert.Equal(Encoding.Unicode, ResourceManagementHelper.GetFileEncoding(unicodePath));
+            using (FileStream writer = new FileStream(unicodePath, FileMode.Open, FileAccess.Write, FileShare.Read))
+            {
+                Assert.Equal(Encoding.Unicode, ResourceManagementHelper.GetFileEncoding(unicodePath));
+            }
         }
 
         [Fact]
