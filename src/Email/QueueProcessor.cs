@@ -26,6 +26,7 @@ namespace Mellelix.CommonUtilities.Email
             msgQ.Formatter = new BinaryMessageFormatter();
 
             msgQ.Send(serialMessage);
+            msgQ.Close();
         }
 
         public void StartProcessing(SmtpClient client)
@@ -48,11 +49,24 @@ namespace Mellelix.CommonUtilities.Email
             lock (lockObject)
             {
                 SerializeableMailMessage serialMessage = (SerializeableMailMessage)e.Message.Body;
-                MailMessage mailMessage = serialMessage.GetMailMessage();
-
-                if (_client != null)
+                using (MailMessage mailMessage = serialMessage.GetMailMessage())
                 {
-                    _client.Send(mailMessage);
+                    if (_client != null)
+                    {
+                        try
+                        {
+                            _client.Send(mailMessage);
+                        }
+                        catch (SmtpFailedRecipientException)
+                        {
+                            // the server refused these recipients and took the mail for the others: sending it again would repeat it to them
+                        }
+                        catch (SmtpException)
+                        {
+                            // the server refused the mail or could not be reached: it goes back on the queue
+                            msgQ.Send(serialMessage);
+                        }
+                    }
                 }
             }
 

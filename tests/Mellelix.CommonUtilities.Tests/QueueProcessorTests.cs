@@ -53,6 +53,31 @@ namespace Mellelix.CommonUtilities.Tests
         }
 
         [Fact]
+        public void MailTheServerCouldNotTakeIsKeptAndSentLater()
+        {
+            string subject = "Retry " + Guid.NewGuid().ToString("N");
+            string pickupFolder = Path.Combine(Path.GetTempPath(), "MellelixTests", Guid.NewGuid().ToString("N"));
+            QueueProcessor queueProcessor = new QueueProcessor();
+            queueProcessor.QueueMessage(new MailMessage("reports@mellelix.example", "anne@mellelix.example", subject, "Sent once the folder is there."));
+
+            SmtpClient client = new SmtpClient();
+            client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+            client.PickupDirectoryLocation = pickupFolder;
+            queueProcessor.StartProcessing(client);
+            Thread.Sleep(500);
+            Directory.CreateDirectory(pickupFolder);
+            string mail = null;
+            for (int i = 0; i < 200 && mail == null; i++)
+            {
+                Thread.Sleep(100);
+                mail = Directory.GetFiles(pickupFolder).Select(File.ReadAllText).SingleOrDefault(m => m.Contains(subject));
+            }
+            QueueProcessor.StopProcessing();
+
+            Assert.Contains("Sent once the folder is there.", mail);
+        }
+
+        [Fact]
         public void MailSurvivesSerializationWithHeadersViewsAndAddresses()
         {
             MailMessage mail = new MailMessage("reports@mellelix.example", "anne@mellelix.example", "Statement", "Plain statement");
