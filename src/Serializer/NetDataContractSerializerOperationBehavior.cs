@@ -17,12 +17,12 @@ namespace Mellelix.CommonUtilities.Serializer
 
         public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> knownTypes)
         {
-            return new NetDataContractSerializer();
+            return new NetDataContractSerializer() { Binder = new ContractSerializationBinder(type, knownTypes) };
         }
 
         public override XmlObjectSerializer CreateSerializer(Type type, XmlDictionaryString name, XmlDictionaryString ns, IList<Type> knownTypes)
         {
-            return new NetDataContractSerializer();
+            return new NetDataContractSerializer() { Binder = new ContractSerializationBinder(type, knownTypes) };
         }
 
         internal static void ReplaceDataContractSerializer(ContractDescription contractDescription)

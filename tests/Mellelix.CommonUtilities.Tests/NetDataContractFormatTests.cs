@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using System.Text;
 using Mellelix.CommonUtilities.Serializer;
 using Xunit;
 
@@ -61,6 +62,11 @@ namespace Mellelix.CommonUtilities.Tests
             MonthlyReport copy = Assert.IsType<MonthlyReport>(serializer.ReadObject(stream));
             Assert.Equal("March", copy.Title);
             Assert.Equal(3, copy.Month);
+
+            MemoryStream other = new MemoryStream();
+            new NetDataContractSerializer().WriteObject(other, new StringBuilder("March"));
+            other.Position = 0;
+            Assert.Throws<SerializationException>(() => serializer.ReadObject(other));
         }
 
         [ServiceContract]
