@@ -193,9 +193,7 @@ namespace Mellelix.CommonUtilities
         // ViewModel Specific
         public const string AddEditCurrencyViewModel = "AddEditCurrencyViewModel";
         /// <summary>
-        /// The finance keys are grouped into currency, tax, budget and branch setup. A lookup sees
-        /// only the string, so two fields holding the same text reach the same entry whichever
-        /// field supplied it.
+        /// The finance keys are grouped into currency, tax, budget and branch setup.
         /// </summary>
         public const string AddEditTaxRatesViewModel = "AddEditTaxRatesViewModel ";
         public const string BaseCurrencyViewModel = "BaseCurrencyViewModel";
@@ -206,7 +204,7 @@ namespace Mellelix.CommonUtilities
         public const string FinManageBranchesViewModel = "FinManageBranchesViewModel";
         public const string FinManageBudgetTypesViewModel = "FinManageBudgetTypesViewModel";
         public const string FinSingleAccountBudgetViewModel = "FinSingleAccountBudgetViewModel";
-        public const string ManageCurrencyViewModel = "FinSingleAccountBudgetViewModel";
+        public const string ManageCurrencyViewModel = "ManageCurrencyViewModel";
         public const string ManageProductTaxRatesViewModel = "ManageProductTaxRatesViewModel";
         public const string ManageTaxRegionsViewModel = "ManageTaxRegionsViewModel";
         public const string ManageTaxGroupsViewModel = "ManageTaxGroupsViewModel";

@@ -86,21 +86,21 @@ namespace Mellelix.CommonUtilities
         public const string Products_Actions_Pricebooks_Reports_SpecA4 = "Products.Actions.Pricebooks.Reports.SpecA4";
         public const string Products_Actions_Pricebooks_Reports_SpecA5 = "Products.Actions.Pricebooks.Reports.SpecA5";
         public const string Products_Actions_Stocktake = "Products.Actions.Stocktake";
-        public const string Products_Actions_Labels = "Product.Actions.Labels";
-        public const string Products_Utilities = "Product.Utilities";
-        public const string Products_Utilities_SwapProductCode = "Product.Utilities.SwapProductCode";
-        public const string Products_Utilities_SwapSalesAccount = "Product.Utilities.SwapSalesAccount";
-        public const string Products_Utilities_SwapPurchasesAccount = "Product.Utilities.SwapPurchasesAccount";
-        public const string Products_Utilities_SwapClosingInventoryAccount = "Product.Utilities.SwapClosingInventoryAccount";
-        public const string Products_Utilities_SwapProductGroup = "Product.Utilities.SwapProductGroup";
-        public const string Products_Utilities_SwapProductSubGroup = "Product.Utilities.SwapProductSubGroup";
-        public const string Products_Utilities_UpdateStockValueGL = "Product.Utilities.UpdateStockValueGL";
-        public const string Products_Utilities_RecalculateSellingPrice = "Product.Utilities.RecalulateSellingPrices";
-        public const string Products_Utilities_CheckProductIntegrity = "Product.Utilities.CheckProductIntegrity";
-        public const string Products_Utilities_InactiveProducts= "Product.Utilities.InactiveProducts";
-        public const string Products_Utilities_ToggleDiscountMatrix = "Product.Utilities.ToggleDiscountMatrix";
-        public const string Products_Other = "Product.Other";
-        public const string Products_Other_ShowCosts = "Product.Other.ShowCosts";
+        public const string Products_Actions_Labels = "Products.Actions.Labels";
+        public const string Products_Utilities = "Products.Utilities";
+        public const string Products_Utilities_SwapProductCode = "Products.Utilities.SwapProductCode";
+        public const string Products_Utilities_SwapSalesAccount = "Products.Utilities.SwapSalesAccount";
+        public const string Products_Utilities_SwapPurchasesAccount = "Products.Utilities.SwapPurchasesAccount";
+        public const string Products_Utilities_SwapClosingInventoryAccount = "Products.Utilities.SwapClosingInventoryAccount";
+        public const string Products_Utilities_SwapProductGroup = "Products.Utilities.SwapProductGroup";
+        public const string Products_Utilities_SwapProductSubGroup = "Products.Utilities.SwapProductSubGroup";
+        public const string Products_Utilities_UpdateStockValueGL = "Products.Utilities.UpdateStockValueGL";
+        public const string Products_Utilities_RecalculateSellingPrice = "Products.Utilities.RecalulateSellingPrices";
+        public const string Products_Utilities_CheckProductIntegrity = "Products.Utilities.CheckProductIntegrity";
+        public const string Products_Utilities_InactiveProducts= "Products.Utilities.InactiveProducts";
+        public const string Products_Utilities_ToggleDiscountMatrix = "Products.Utilities.ToggleDiscountMatrix";
+        public const string Products_Other = "Products.Other";
+        public const string Products_Other_ShowCosts = "Products.Other.ShowCosts";
 
         //staff (employee) management
         public const string Staff = "Staff";
@@ -256,9 +256,9 @@ namespace Mellelix.CommonUtilities
         public const string Cashbook_Actions_EnterPayment = "Cashbook.Actions.EnterPayment";
         public const string Cashbook_Actions_EnterReceipt = "Cashbook.Actions.EnterReceipt";
         public const string Cashbook_Actions_FundsTransfer = "Cashbook.Actions.FundsTransfer";
-        public const string Cashbook_CashDrawer = "Cashbook_CashDrawer";
-        public const string Cashbook_TaxSummaryReport = "Cashbook_TaxSummaryReport";
-        public const string Cashbook_TaxDetailReport = "Cashbook_TaxDetailReport";
+        public const string Cashbook_CashDrawer = "Cashbook.CashDrawer";
+        public const string Cashbook_TaxSummaryReport = "Cashbook.TaxSummaryReport";
+        public const string Cashbook_TaxDetailReport = "Cashbook.TaxDetailReport";
         
         
         //customers

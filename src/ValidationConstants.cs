@@ -19,7 +19,7 @@ namespace Mellelix.CommonUtilities
         /// <summary>
         /// The final domain part must be 2 or 3 letters, so an address ending in .info fails.
         /// </summary>
-        public const string EmailValidationRegEx = @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,3})$";
+        public const string EmailValidationRegEx = @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,3})$";
         public const string BarCode39ValidationRegEx = @"^[0-9A-Z''-'\s-.$/+%]{1,43}$";
         public const string LettersOnlyRegEx = @"^[a-zA-Z]+$";
         public const string CheckErrorLogDetail="Please check error log for more detail.";
