@@ -64,6 +64,7 @@ namespace Mellelix.CommonUtilities.Helpers
             }
 
             el.WriteEntry(msg, eventlogentrytype);
+            el.Dispose();
         }
 
         #endregion

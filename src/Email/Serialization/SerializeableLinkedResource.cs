@@ -24,9 +24,9 @@ namespace Mellelix.CommonUtilities.Email.Serialization
 
             if (linkedResource.ContentStream != null)
             {
-                byte[] readByte = new byte[linkedResource.ContentStream.Length];
-                linkedResource.ContentStream.Read(readByte, 0, readByte.Length);
-                this.ContentStream = new MemoryStream(readByte);
+                MemoryStream content = new MemoryStream();
+                linkedResource.ContentStream.CopyTo(content);
+                this.ContentStream = new MemoryStream(content.ToArray());
             }
         }
 
