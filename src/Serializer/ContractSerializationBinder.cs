@@ -12,6 +12,9 @@ namespace Mellelix.CommonUtilities.Serializer
     /// </summary>
     internal class ContractSerializationBinder : SerializationBinder
     {
+        /// <summary>
+        /// The assembly name a NetDataContractSerializer writes for the core library
+        /// </summary>
         private const string CoreLibraryName = "0";
         private static readonly Type[] ValueTypes = { typeof(string), typeof(decimal), typeof(DateTime), typeof(DateTimeOffset), typeof(TimeSpan), typeof(Guid) };
 
