@@ -49,7 +49,7 @@ namespace Mellelix.CommonUtilities.Helpers
                 ProcessStartInfo startInfo = new ProcessStartInfo(filepath);
                 startInfo.CreateNoWindow = false;
                 startInfo.UseShellExecute = true;
-                System.Diagnostics.Process process = new System.Diagnostics.Process();
+                Process process = new Process();
                 process.StartInfo = startInfo;
                 process.Start();
             }
@@ -299,7 +299,7 @@ namespace Mellelix.CommonUtilities.Helpers
 
         public static System.Drawing.Size AdaptProportionSizeNonWpf(System.Drawing.Size szMax, System.Drawing.Size szReal)
         {
-            Size sizeCalculated = AdaptProportionalSize(new Size((double)szMax.Width, (double)szMax.Height), new System.Windows.Size((double)szReal.Width, (double)szReal.Height));
+            Size sizeCalculated = AdaptProportionalSize(new Size(szMax.Width, szMax.Height), new Size(szReal.Width, szReal.Height));
 
             return new System.Drawing.Size(Convert.ToInt32(sizeCalculated.Width), Convert.ToInt32(sizeCalculated.Height));
         }
@@ -312,21 +312,21 @@ namespace Mellelix.CommonUtilities.Helpers
             int width;
             int height;
 
-            double ratioReal = (double)szMax.Width / (double)szMax.Height;
-            double ratioImage = (double)szReal.Width / (double)szReal.Height;
+            double ratioReal = szMax.Width / szMax.Height;
+            double ratioImage = szReal.Width / szReal.Height;
 
             if (ratioReal < ratioImage)
             {
                 width = (int)Math.Min(szMax.Width, szReal.Width);
-                height = (int)Math.Round(width / (double)ratioImage);
+                height = (int)Math.Round(width / ratioImage);
             }
             else
             {
                 height = (int)Math.Min(szMax.Height, szReal.Height);
-                width = (int)Math.Round((double)height * (double)ratioImage);
+                width = (int)Math.Round(height * ratioImage);
             }
 
-            return new Size((double)width, (double)height);
+            return new Size(width, height);
         }
 
         private static byte[] GetEncodedImageData(ImageSource image, string preferredFormat)
@@ -405,7 +405,6 @@ namespace Mellelix.CommonUtilities.Helpers
                 bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Format1bppIndexed ||
                 bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Format4bppIndexed ||
                 bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Format8bppIndexed ||
-                bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Undefined ||
                 bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Undefined ||
                 bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Format16bppArgb1555 ||
                 bmp.PixelFormat == System.Drawing.Imaging.PixelFormat.Format16bppGrayScale

@@ -33,7 +33,7 @@ namespace Mellelix.CommonUtilities.Serializer
 
         internal static void ReplaceDataContractSerializer(OperationDescription operationDescription)
         {
-            DataContractSerializerOperationBehavior dcsOperationBehavior = operationDescription.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+            DataContractSerializerOperationBehavior dcsOperationBehavior = operationDescription.Behaviors.Find<DataContractSerializerOperationBehavior>();
             if (dcsOperationBehavior != null)
             {
                 operationDescription.Behaviors.Remove(dcsOperationBehavior);
@@ -45,7 +45,7 @@ namespace Mellelix.CommonUtilities.Serializer
     [AttributeUsage(AttributeTargets.Interface | AttributeTargets.Class)]
     public class NetDataContractFormatAttribute : Attribute, IContractBehavior
     {
-        void IContractBehavior.ApplyClientBehavior(ContractDescription contractDescription, ServiceEndpoint endpoint, System.ServiceModel.Dispatcher.ClientRuntime clientRuntime)
+        void IContractBehavior.ApplyClientBehavior(ContractDescription contractDescription, ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
             NetDataContractSerializerOperationBehavior.ReplaceDataContractSerializer(endpoint.Contract);
         }
@@ -65,7 +65,7 @@ namespace Mellelix.CommonUtilities.Serializer
     [AttributeUsage(AttributeTargets.Method)]
     public class NetDataContractOperationFormatAttribute : Attribute, IOperationBehavior
     {
-        public void ApplyClientBehavior(OperationDescription description, System.ServiceModel.Dispatcher.ClientOperation proxy)
+        public void ApplyClientBehavior(OperationDescription description, ClientOperation proxy)
         {
             NetDataContractSerializerOperationBehavior.ReplaceDataContractSerializer(description);
         }
