@@ -7,7 +7,7 @@ namespace Mellelix.CommonUtilities.Helpers
         public static object ReadRegistryKeyValue(RegistryKey baseRegKey, string subKey, string keyName)
         {
             RegistryKey regKey = baseRegKey.OpenSubKey(subKey);
-            object value = string.Empty;
+            object value;
 
             if (regKey == null)
             {

@@ -10,12 +10,10 @@ namespace Mellelix.CommonUtilities.Helpers
         public static string LoadDocumentToPDF(Document document)
         {
             string exportpath = Path.GetTempPath();
-            string randomFile = string.Empty;
-            string tempPath = string.Empty;
 
             PdfExport export = new PdfExport();
-            randomFile = Guid.NewGuid().ToString() + ".pdf";
-            tempPath = Path.Combine(exportpath, randomFile);
+            string randomFile = Guid.NewGuid().ToString() + ".pdf";
+            string tempPath = Path.Combine(exportpath, randomFile);
 
             export.Export(document, tempPath);
 

@@ -125,9 +125,6 @@ namespace Mellelix.CommonUtilities.Helpers
         public static Document LoadReportDocument(MemoryStream stream)
         {
             Document document = new Document();
-            byte[] imgageByteArr = new byte[stream.Length];
-            stream.Read(imgageByteArr, 0, (int)stream.Length);
-
             stream.Position = 0;
             document.Load(stream);
 

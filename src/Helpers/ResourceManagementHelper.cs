@@ -435,16 +435,12 @@ namespace Mellelix.CommonUtilities.Helpers
         ///</summary>
         public static Encoding GetFileEncoding(string srcFile)
         {
-            Encoding encoding = Encoding.Default;
             byte[] buffer = new byte[5];
             FileStream file = new FileStream(srcFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             file.Read(buffer, 0, 5);
             file.Close();
 
-
-            encoding = GetFileEncoding(encoding, buffer);
-
-            return encoding;
+            return GetFileEncoding(Encoding.Default, buffer);
         }
 
         ///<summary>
@@ -452,14 +448,10 @@ namespace Mellelix.CommonUtilities.Helpers
         ///</summary>
         public static Encoding GetFileEncoding(MemoryStream ms)
         {
-            Encoding encoding = Encoding.Default;
             byte[] buffer = new byte[5];
             ms.Read(buffer, 0, 5);
 
-
-            encoding = GetFileEncoding(encoding, buffer);
-
-            return encoding;
+            return GetFileEncoding(Encoding.Default, buffer);
         }
 
         private static Encoding GetFileEncoding(Encoding enc, byte[] buffer)
