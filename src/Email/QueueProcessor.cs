@@ -22,11 +22,11 @@ namespace Mellelix.CommonUtilities.Email
 
             InsureQueueExists(queuePath);
 
-            MessageQueue msgQ = new MessageQueue(queuePath);
-            msgQ.Formatter = new BinaryMessageFormatter();
+            MessageQueue sendQueue = new MessageQueue(queuePath);
+            sendQueue.Formatter = new BinaryMessageFormatter();
 
-            msgQ.Send(serialMessage);
-            msgQ.Close();
+            sendQueue.Send(serialMessage);
+            sendQueue.Close();
         }
 
         public void StartProcessing(SmtpClient client)

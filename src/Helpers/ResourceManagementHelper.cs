@@ -312,10 +312,10 @@ namespace Mellelix.CommonUtilities.Helpers
             int width;
             int height;
 
-            double ratioReal = szMax.Width / szMax.Height;
+            double ratioMax = szMax.Width / szMax.Height;
             double ratioImage = szReal.Width / szReal.Height;
 
-            if (ratioReal < ratioImage)
+            if (ratioMax < ratioImage)
             {
                 width = (int)Math.Min(szMax.Width, szReal.Width);
                 height = (int)Math.Round(width / ratioImage);

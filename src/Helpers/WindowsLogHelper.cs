@@ -42,28 +42,28 @@ namespace Mellelix.CommonUtilities.Helpers
             EventLog el = new EventLog();
             el.Source = WinEventSource;
             el.Log = WinEventLog;
-            EventLogEntryType eventlogentrytype = EventLogEntryType.Error;
+            EventLogEntryType entryType = EventLogEntryType.Error;
 
             switch (level)
             {
                 case EventLogEntryTypeMellelix.Error:
-                    eventlogentrytype = EventLogEntryType.Error;
+                    entryType = EventLogEntryType.Error;
                     break;
                 case EventLogEntryTypeMellelix.Warning:
-                    eventlogentrytype = EventLogEntryType.Warning;
+                    entryType = EventLogEntryType.Warning;
                     break;
                 case EventLogEntryTypeMellelix.Information:
-                    eventlogentrytype = EventLogEntryType.Information;
+                    entryType = EventLogEntryType.Information;
                     break;
                 case EventLogEntryTypeMellelix.SuccessAudit:
-                    eventlogentrytype = EventLogEntryType.SuccessAudit;
+                    entryType = EventLogEntryType.SuccessAudit;
                     break;
                 case EventLogEntryTypeMellelix.FailureAudit:
-                    eventlogentrytype = EventLogEntryType.FailureAudit;
+                    entryType = EventLogEntryType.FailureAudit;
                     break;
             }
 
-            el.WriteEntry(msg, eventlogentrytype);
+            el.WriteEntry(msg, entryType);
             el.Dispose();
         }
 
